@@ -88,7 +88,7 @@ public class Teamselection : MonoBehaviour {
 			break;
 		case "Back":
 			Instantiate(Resources.Load("Menu/Loading"));
-			Destroy(GameObject.FindGameObjectWithTag("TeamSelection").gameObject); //Destorys the team selection screen
+			Destroy(GameObject.FindGameObjectWithTag("TeamSelection")); //Destorys the team selection screen
 			Instantiate(Resources.Load("Menu/MainMenu")); // Load the main menu
 			break;
 		default:

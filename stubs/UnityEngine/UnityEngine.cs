@@ -51,10 +51,6 @@ namespace UnityEngine {
 		public string tag { get; set; }
 		public Transform transform { get; }
 
-		public GameObject gameObject {
-			get { return this; }
-		}
-
 		public GameObject(string name) {
 			this.name = name;
 			transform = new Transform { gameObject = this };
